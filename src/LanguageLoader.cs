@@ -1,0 +1,848 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds every text table as static arrays so other scripts can read them without a reference to
+/// this component. Start fills them and Update copies the selected language into PlayerPrefs.
+/// </summary>
+public class LanguageLoader : MonoBehaviour {
+
+	/// <summary>
+	/// Set in the Inspector. It must be at least 78, because Start writes indices 0 to 77 into
+	/// every array. The loops in Update run over the full length, so any extra slots are copied
+	/// too.
+	/// </summary>
+	public int IndexSize;
+
+	public static int[] UN_KEY_COMMONLANG;
+	public static string[] USA;
+	public static string[] Spanish;
+	public static string[] Portuguese;
+
+	/// <summary>
+	/// Scene id for each dialogue line, parallel to UN_KEY, Character and the dialogue arrays.
+	/// Story scenes use 1 to 8 and their paired scenes use 11 to 18.
+	/// </summary>
+	public static int[]SceenKey;
+	/// <summary>
+	/// Position of each line within its scene. It restarts at 0 whenever SceenKey changes, so index
+	/// 13 (scene 3) gets 0.
+	/// </summary>
+	public static int[]UN_KEY;
+	public static int[]CH_TEM;
+
+	/// <summary>
+	/// Speaker id for each dialogue line, written to PlayerPrefs next to the text. In this table 1
+	/// alternates with 2 or 3 during conversations.
+	/// </summary>
+	public static int[]Character;
+
+	public static string[] USA_Dialogs;
+	public static string[] Spanish_Dialogs;
+	public static string[] Portuguese_Dialogs;
+
+	public static bool[]UpdateLanguageComplete;
+
+
+	// Use this for initialization
+	void Start () {
+
+		// All arrays are sized from IndexSize before any element is set. With a smaller IndexSize
+		// the assignments below throw IndexOutOfRangeException.
+		UpdateLanguageComplete = new bool[IndexSize];
+
+		USA = new string[IndexSize];
+		Spanish = new string[IndexSize];
+		Portuguese = new string[IndexSize];
+
+		UN_KEY = new int[IndexSize];
+		
+		Character = new int[IndexSize];
+		
+		SceenKey = new int[IndexSize];
+		
+		CH_TEM = new int[IndexSize];
+		
+		USA_Dialogs = new string[IndexSize];
+		Spanish_Dialogs = new string[IndexSize];
+		Portuguese_Dialogs = new string[IndexSize];
+
+		UN_KEY_COMMONLANG = new int[IndexSize];
+
+
+		//Common Language
+
+		UN_KEY_COMMONLANG [0] = 0;
+		// Index a of each text array is published under the key "LANG" plus this value. For
+		// example, USA[2] is stored as "LANG2". Several indices map to 99, so they share the
+		// single key "LANG99".
+		UN_KEY_COMMONLANG [1] = 99;
+		UN_KEY_COMMONLANG [2] = 2;
+		UN_KEY_COMMONLANG [3] = 3;
+		UN_KEY_COMMONLANG [4] = 4;
+		UN_KEY_COMMONLANG [5] = 5;
+		UN_KEY_COMMONLANG [6] = 6;
+		UN_KEY_COMMONLANG [7] = 7;
+		UN_KEY_COMMONLANG [8] = 99;
+		UN_KEY_COMMONLANG [9] = 9;
+		UN_KEY_COMMONLANG [10] = 99;
+		UN_KEY_COMMONLANG [11] = 11;
+		UN_KEY_COMMONLANG [12] = 12;
+		UN_KEY_COMMONLANG [13] = 13;
+		UN_KEY_COMMONLANG [14] = 14;
+		UN_KEY_COMMONLANG [15] = 15;
+		UN_KEY_COMMONLANG [16] = 99;
+		UN_KEY_COMMONLANG [17] = 99;
+		UN_KEY_COMMONLANG [18] = 18;
+		UN_KEY_COMMONLANG [19] = 19;
+		UN_KEY_COMMONLANG [20] = 20;
+		UN_KEY_COMMONLANG [21] = 21;
+		UN_KEY_COMMONLANG [22] = 22;
+		UN_KEY_COMMONLANG [23] = 23;
+		UN_KEY_COMMONLANG [24] = 24;
+		UN_KEY_COMMONLANG [25] = 25;
+		UN_KEY_COMMONLANG [26] = 26;
+		UN_KEY_COMMONLANG [27] = 27;
+		UN_KEY_COMMONLANG [28] = 28;
+		UN_KEY_COMMONLANG [29] = 29;
+		UN_KEY_COMMONLANG [30] = 30;
+		UN_KEY_COMMONLANG [31] = 31;
+		UN_KEY_COMMONLANG [32] = 32;
+		UN_KEY_COMMONLANG [33] = 33;
+		UN_KEY_COMMONLANG [34] = 34;
+		UN_KEY_COMMONLANG [35] = 35;
+		UN_KEY_COMMONLANG [36] = 36;
+		UN_KEY_COMMONLANG [37] = 37;
+		UN_KEY_COMMONLANG [38] = 38;
+		UN_KEY_COMMONLANG [39] = 39;
+		UN_KEY_COMMONLANG [40] = 40;
+		UN_KEY_COMMONLANG [41] = 41;
+		UN_KEY_COMMONLANG [42] = 42;
+		UN_KEY_COMMONLANG [43] = 43;
+		UN_KEY_COMMONLANG [44] = 44;
+		UN_KEY_COMMONLANG [45] = 45;
+		UN_KEY_COMMONLANG [46] = 99;
+		UN_KEY_COMMONLANG [47] = 99;
+		UN_KEY_COMMONLANG [48] = 48;
+		UN_KEY_COMMONLANG [49] = 49;
+		UN_KEY_COMMONLANG [50] = 50;
+		UN_KEY_COMMONLANG [51] = 51;
+		UN_KEY_COMMONLANG [52] = 52;
+		UN_KEY_COMMONLANG [53] = 53;
+		UN_KEY_COMMONLANG [54] = 54;
+		UN_KEY_COMMONLANG [55] = 55;
+		UN_KEY_COMMONLANG [56] = 56;
+		UN_KEY_COMMONLANG [56] = 57;
+
+
+		#region USA (ENGLISH) Text
+
+		// The index order here must match UN_KEY_COMMONLANG and the Spanish and Portuguese tables.
+		// The same index means the same button or label in every language.
+		USA[0]="Play";
+		USA[1]="Quit";
+		USA[2]="Feedback";
+		USA[3]="Options";
+		USA[4]="Next Episode";
+		USA[5]="Language";
+		USA[6]="Cancel";
+		USA[7]="Save";
+		USA[8]="Reset";
+		USA[9]="Sound";
+		USA[10]="Display";
+		USA[11]="Touch Sensitivity";
+		USA[12]="Music Volume";
+		USA[13]="SFX Volume";
+		USA[14]="Voice Volume";
+		USA[15]="Run in Background";
+		USA[16]="Adjust Zoom Sensitivity";
+		USA[17]="Analog Controller";
+		USA[18]="Light";
+		USA[19]="Brightness";
+		USA[20]="Contrast";
+		USA[21]="Select Language";
+		USA[22]="Go Back";
+		USA[23]="Next Episode";
+		USA[24]="Skip";
+		USA[25]="Casual";
+		USA[26]="Medium";
+		USA[27]="Challenging";
+		USA[28]="Best Time";
+		USA[29]="Best Score";
+		USA[30]="Clue Collected";
+		USA[31]="Yes";
+		USA[32]="No";
+		USA[33]="Min";
+		USA[34]="Sec";
+		USA[35]="Score";
+		USA[36]="Time";
+		USA[37]="Hint";
+		USA[38]="Items Left";
+		USA[39]="Clue";
+		USA[40]="Pause";
+		USA[41]="Retry";
+		USA[42]="Main Menu";
+		USA[43]="Resume";
+		USA[44]="Next Level";
+		USA[45]="Diary Pages Collected	";
+		USA[46]="Total Time";
+		USA[47]="Total Score";
+		USA[48]="Best Time";
+		USA[49]="Best Score";
+		USA[50]="Next";
+		USA[51]="Collect all 8 Diary Pages in different scenes to unlock the next episode";
+		USA[52]="Mystery Asylum â€“ Chapter 5: Mystery Town coming soon	";
+		USA[53]="Are You Sure You Want To Exit";
+		USA[54]="Play";
+		USA[55]="Congratulations";
+		USA[56]="Times Up";
+		USA[56]="Previous Episode";
+
+		#endregion
+
+
+		#region Spanish Text
+
+		Spanish[0]="Jugar";
+		Spanish[1]="Salir";
+		Spanish[2]="Feedback";
+		Spanish[3]="Opciones";
+		Spanish[4]="PrÃ³ximo Episodio";
+		Spanish[5]="Idioma";
+		Spanish[6]="Cancelar";
+		Spanish[7]="Guardar";
+		Spanish[8]="Reiniciar";
+		Spanish[9]="Sonido";
+		Spanish[10]="Video";
+		Spanish[11]="Sensibilidad";
+		Spanish[12]="Volumen MÃºsica";
+		Spanish[13]="Volumen SFX";
+		Spanish[14]="Volumen Voces";
+		Spanish[15]="Correr en el Fondo";
+		Spanish[16]="Ajustar Sensiblidad del Zoom";
+		Spanish[17]="Control AnÃ¡logo";
+		Spanish[18]="Luz";
+		Spanish[19]="Brillo";
+		Spanish[20]="Contraste";
+		Spanish[21]="Seleccionar Idioma";
+		Spanish[22]="Volver";
+		Spanish[23]="PrÃ³ximo Episodio";
+		Spanish[24]="Saltar";
+		Spanish[25]="Casual";
+		Spanish[26]="Medio";
+		Spanish[27]="Desafiante";
+		Spanish[28]="Mejor Tiempo";
+		Spanish[29]="Mejor Puntaje";
+		Spanish[30]="pÃ¡ginas Recogido";
+		Spanish[31]="Si";
+		Spanish[32]="No";
+		Spanish[33]="Min";
+		Spanish[34]="Sec";
+		Spanish[35]="Puntaje";
+		Spanish[36]="Tiempo";
+		Spanish[37]="Indicio";
+		Spanish[38]="Objetos Restantes";
+		Spanish[39]="pÃ¡ginas";
+		Spanish[40]="Pausa";
+		Spanish[41]="Volver a Intentar";
+		Spanish[42]="Menu Principal";
+		Spanish[43]="Reanudar";
+		Spanish[44]="P'roximo Nivel";
+		Spanish[45]="pÃ¡ginas Recogido";
+		Spanish[46]="Tiempo Total";
+		Spanish[47]="Puntaje Total";
+		Spanish[48]="Mejor Tiempo";
+		Spanish[49]="Mejor Puntaje";
+		Spanish[50]="P'roximo";
+		Spanish[51]="Recoger los  carta escondidas  en las diferentes escenas para desbloquear el prÃ³ximo episÃ³dio";
+		Spanish[52]="Aventuras asilo â€“ CapÃ­tulo 5: PrÃ³ximamente cidade Misteriosas";
+		Spanish[53]="Salida";
+		Spanish[54]="Jugar";
+		Spanish[55]="Enhorabuena";
+		Spanish[56]="Se acabÃ³ el tiempo";
+		Spanish[56]="Anterior Episodio";
+		#endregion
+
+		#region Portuguese
+
+
+		Portuguese[0]="Jogar";
+		Portuguese[1]="Abandonar";
+		Portuguese[2]="Comentarios";
+		Portuguese[3]="OpÃ§Ãµes";
+		Portuguese[4]="PrÃ³ximo EpisÃ³dio";
+		Portuguese[5]="LÃ­nguas";
+		Portuguese[6]="Cancelar";
+		Portuguese[7]="Guardar";
+		Portuguese[8]="Reinicializar";
+		Portuguese[9]="Som";
+		Portuguese[10]="Video";
+		Portuguese[11]="Sensibilidade";
+		Portuguese[12]="Volumen MÃºsica";
+		Portuguese[13]="Volumen SFX";
+		Portuguese[14]="Volumen Voces";
+		Portuguese[15]="Executar em Segundo Plano";
+		Portuguese[16]="Ajustar Sensiblidad del Zoom";
+		Portuguese[17]="Control AnÃ¡logo";
+		Portuguese[18]="ExposiÃ§Ã£o";
+		Portuguese[19]="Brilho";
+		Portuguese[20]="Contraste";
+		Portuguese[21]="Escolha o Idioma";
+		Portuguese[22]="Voltar";
+		Portuguese[23]="PrÃ³ximo EpisÃ³dio";
+		Portuguese[24]="Saltar";
+		Portuguese[25]="Casual";
+		Portuguese[26]="Medio";
+		Portuguese[27]="Desafiante";
+		Portuguese[28]="Melhor Tempo";
+		Portuguese[29]="Melhor PontuaÃ§Ã£o";
+		Portuguese[30]="pÃ¡ginas Colectado";
+		Portuguese[31]="Sim";
+		Portuguese[32]="Ã‘ao";
+		Portuguese[33]="Min";
+		Portuguese[34]="Sec";
+		Portuguese[35]="PontuaÃ§Ã£o";
+		Portuguese[36]="Tempo";
+		Portuguese[37]="SugestÃ£o";
+		Portuguese[38]="Restantes";
+		Portuguese[39]="pÃ¡ginas";
+		Portuguese[40]="Pausa";
+		Portuguese[41]="Tentar Novamente";
+		Portuguese[42]="Menu Principal";
+		Portuguese[43]="Reanudar";
+		Portuguese[44]="PrÃ³ximo NÃ­vel";
+		Portuguese[45]="pÃ¡ginas Recolectado";
+		Portuguese[46]="Tempo Total";
+		Portuguese[47]="PontuaÃ§Ã£o Total";
+		Portuguese[48]="Melhor Tiempo";
+		Portuguese[49]="Melhor PontuaÃ§Ã£o";
+		Portuguese[50]="PrÃ³ximo";
+		Portuguese[51]="Colete todos os 8 carta escondidas em cenas diferentes para desbloquear o prÃ³ximo episÃ³dio";
+		Portuguese[52]="Aventuras asilo â€“ CapÃ­tulo 5: PrÃ³ximamente cidade Misteriosas";
+		Portuguese[53]="SaÃ­da";
+		Portuguese[54]="Jogar";
+		Portuguese[55]="ParabÃ©ns";
+		Portuguese[56]="Tiempo Esgotado";
+		Portuguese[56]="Anterior EpisÃ³dio";
+
+		#endregion
+
+
+		#region Updatekey
+			// Each block restarts at 0 for a new scene. A block's length must equal that scene's
+			// GetTotalDialog count: scene 1 has entries 0 to 2, which gives 3.
+			UN_KEY [0] = 0;
+			UN_KEY [1] = 1;
+			UN_KEY [2] = 2;
+
+			UN_KEY [3] = 0;
+			UN_KEY [4] = 1;
+			UN_KEY [5] = 2;
+
+			UN_KEY [6] = 0;
+			UN_KEY [7] = 1;
+			UN_KEY [8] = 2;
+
+			UN_KEY [9] = 0;
+			UN_KEY [10] = 1;
+			UN_KEY [11] = 2;
+			UN_KEY [12] = 3;
+
+			UN_KEY [13] = 0;
+			UN_KEY [14] = 1;
+			UN_KEY [15] = 2;
+			UN_KEY [16] = 3;
+			UN_KEY [17] = 4;
+			UN_KEY [18] = 5;
+			UN_KEY [19] = 6;
+			UN_KEY [20] = 7;
+			UN_KEY [21] = 8;
+
+			UN_KEY [22] = 0;
+			UN_KEY [23] = 1;
+			UN_KEY [24] = 2;
+
+			UN_KEY [25] = 0;
+			UN_KEY [26] = 1;
+
+			UN_KEY [27] = 0;
+			UN_KEY [28] = 1;
+
+
+			UN_KEY [29] = 0;
+			UN_KEY [30] = 1;
+			UN_KEY [31] = 2;
+			UN_KEY [32] = 3;
+			UN_KEY [33] = 4;
+			UN_KEY [34] = 5;
+			UN_KEY [35] = 6;
+
+			UN_KEY [36] = 0;
+			UN_KEY [37] = 1;
+			UN_KEY [38] = 2;
+
+			UN_KEY [39] = 0;
+			UN_KEY [40] = 1;
+			UN_KEY [41] = 2;
+
+			UN_KEY [42] = 0;
+			UN_KEY [43] = 1;
+			UN_KEY [44] = 2;
+			UN_KEY [45] = 3;
+
+
+			UN_KEY [46] = 0;
+			UN_KEY [47] = 1;
+			UN_KEY [48] = 2;
+			UN_KEY [49] = 3;
+			UN_KEY [50] = 4;
+			UN_KEY [51] = 5;
+			UN_KEY [52] = 6;
+			UN_KEY [53] = 7;
+
+			UN_KEY [54] = 0;
+			UN_KEY [55] = 1;
+			UN_KEY [56] = 2;
+			UN_KEY [57] = 3;
+			UN_KEY [58] = 4;
+			UN_KEY [59] = 5;
+
+
+
+			UN_KEY [60] = 0;
+			UN_KEY [61] = 1;
+			UN_KEY [62] = 2;
+			UN_KEY [63] = 3;
+			UN_KEY [64] = 4;
+
+			UN_KEY [65] = 0;
+			UN_KEY [66] = 1;
+			UN_KEY [67] = 2;
+			UN_KEY [68] = 3;
+			UN_KEY [69] = 4;
+			UN_KEY [70] = 5;
+			UN_KEY [71] = 6;
+			UN_KEY [72] = 7;
+			UN_KEY [73] = 8;
+			UN_KEY [74] = 9;
+			UN_KEY [75] = 10;
+			UN_KEY [76] = 11;
+			UN_KEY [77] = 12;
+
+		#endregion
+
+
+		#region Character
+
+		// Parallel to USA_Dialogs. Character[b] is the speaker of USA_Dialogs[b].
+		Character [0] = 1;
+		Character [1] = 1;
+		Character [2] = 1;
+		
+		Character [3] = 1;
+		Character [4] = 1;
+		Character [5] = 1;
+		
+		Character [6] = 1;
+		Character [7] = 1;
+		Character [8] = 1;
+		
+		Character [9] = 1;
+		Character [10] = 1;
+		Character [11] = 1;
+		Character [12] = 1;
+		
+		Character [13] = 1;
+		Character [14] = 2;
+		Character [15] = 1;
+		Character [16] = 2;
+		Character [17] = 1;
+		Character [18] = 2;
+		Character [19] = 1;
+		Character [20] = 2;
+		Character [21] = 1;
+		
+		Character [22] = 1;
+		Character [23] = 1;
+		Character [24] = 1;
+		
+		Character [25] = 1;
+		Character [26] = 1;
+		
+		Character [27] = 1;
+		Character [28] = 1;
+		
+		
+		Character [29] = 1;
+		Character [30] = 3;
+		Character [31] = 1;
+		Character [32] = 3;
+		Character [33] = 1;
+		Character [34] = 3;
+		Character [35] = 1;
+		
+		Character [36] = 1;
+		Character [37] = 1;
+		Character [38] = 1;
+		
+		Character [39] = 1;
+		Character [40] = 1;
+		Character [41] = 1;
+		
+		Character [42] = 1;
+		Character [43] = 1;
+		Character [44] = 1;
+		Character [45] = 1;
+		
+		
+		Character [46] = 1;
+		Character [47] = 3;
+		Character [48] = 1;
+		Character [49] = 3;
+		Character [50] = 1;
+		Character [51] = 3;
+		Character [52] = 1;
+		Character [53] = 3;
+		
+		Character [54] = 1;
+		Character [55] = 3;
+		Character [56] = 1;
+		Character [57] = 3;
+		Character [58] = 3;
+		Character [59] = 1;
+		
+		
+		
+		Character [60] = 1;
+		Character [61] = 3;
+		Character [62] = 1;
+		Character [63] = 3;
+		Character [64] = 1;
+		
+		Character [65] = 1;
+		Character [66] = 3;
+		Character [67] = 1;
+		Character [68] = 1;
+		Character [69] = 1;
+		Character [70] = 3;
+		Character [71] = 1;
+		Character [72] = 1;
+		Character [73] = 3;
+		Character [74] = 1;
+		Character [75] = 3;
+		Character [76] = 1;
+		Character [77] = 1;
+
+		#endregion
+
+
+		#region UpdateSceenKey
+
+		// Grouping must match the UN_KEY blocks exactly. Entries 13 to 21 are all scene 3, with
+		// UN_KEY 0 to 8, which gives 9 lines and matches GetTotalDialog3 = 9.
+		SceenKey [0] = 1;
+		SceenKey [1] = 1;
+		SceenKey [2] = 1;
+		
+		SceenKey [3] = 11;
+		SceenKey [4] = 11;
+		SceenKey [5] = 11;
+		
+		SceenKey [6] = 2;
+		SceenKey [7] = 2;
+		SceenKey [8] = 2;
+		
+		SceenKey [9] = 12;
+		SceenKey [10] = 12;
+		SceenKey [11] = 12;
+		SceenKey [12] = 12;
+		
+		SceenKey [13] = 3;
+		SceenKey [14] = 3;
+		SceenKey [15] = 3;
+		SceenKey [16] = 3;
+		SceenKey [17] = 3;
+		SceenKey [18] = 3;
+		SceenKey [19] = 3;
+		SceenKey [20] = 3;
+		SceenKey [21] = 3;
+		
+		SceenKey [22] = 13;
+		SceenKey [23] = 13;
+		SceenKey [24] = 13;
+		
+		SceenKey [25] = 4;
+		SceenKey [26] = 4;
+		
+		SceenKey [27] = 14;
+		SceenKey [28] = 14;
+		
+		SceenKey [29] = 5;
+		SceenKey [30] = 5;
+		SceenKey [31] = 5;
+		SceenKey [32] = 5;
+		SceenKey [33] = 5;
+		SceenKey [34] = 5;
+		SceenKey [35] = 5;
+		
+		SceenKey [36] = 15;
+		SceenKey [37] = 15;
+		SceenKey [38] = 15;
+		
+		SceenKey [39] = 6;
+		SceenKey [40] = 6;
+		SceenKey [41] = 6;
+		
+		SceenKey [42] = 16;
+		SceenKey [43] = 16;
+		SceenKey [44] = 16;
+		SceenKey [45] = 16;
+		
+		SceenKey [46] = 7;
+		SceenKey [47] = 7;
+		SceenKey [48] = 7;
+		SceenKey [49] = 7;
+		SceenKey [50] = 7;
+		SceenKey [51] = 7;
+		SceenKey [52] = 7;
+		SceenKey [53] = 7;
+
+		SceenKey [54] = 17;
+		SceenKey [55] = 17;
+		SceenKey [56] = 17;
+		SceenKey [57] = 17;
+		SceenKey [58] = 17;
+		SceenKey [59] = 17;
+
+		SceenKey [60] = 8;
+		SceenKey [61] = 8;
+		SceenKey [62] = 8;
+		SceenKey [63] = 8;
+		SceenKey [64] = 8;
+
+		SceenKey [65] = 18;
+		SceenKey [66] = 18;
+		SceenKey [67] = 18;
+		SceenKey [68] = 18;
+		SceenKey [69] = 18;
+		SceenKey [70] = 18;
+		SceenKey [71] = 18;
+		SceenKey [72] = 18;
+		SceenKey [73] = 18;
+		SceenKey [74] = 18;
+		SceenKey [75] = 18;
+		SceenKey [76] = 18;
+		SceenKey [77] = 18;
+
+
+
+		#region GetTotalDialogs
+
+		// Per-scene line counts keyed by scene id. Each count equals the number of SceenKey
+		// entries with that id: scene 18 covers indices 65 to 77, which is 13. Adding or removing
+		// a line means updating the count, the UN_KEY run and the SceenKey run together.
+		PlayerPrefs.SetInt ("GetTotalDialog1", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog2", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog3", 9);
+		PlayerPrefs.SetInt ("GetTotalDialog4", 2);
+		PlayerPrefs.SetInt ("GetTotalDialog5", 7);
+		PlayerPrefs.SetInt ("GetTotalDialog6", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog7", 8);
+		PlayerPrefs.SetInt ("GetTotalDialog8", 5);
+
+		PlayerPrefs.SetInt ("GetTotalDialog11", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog12", 4);
+		PlayerPrefs.SetInt ("GetTotalDialog13", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog14", 2);
+		PlayerPrefs.SetInt ("GetTotalDialog15", 3);
+		PlayerPrefs.SetInt ("GetTotalDialog16", 4);
+		PlayerPrefs.SetInt ("GetTotalDialog17", 6);
+		PlayerPrefs.SetInt ("GetTotalDialog18", 13);
+
+		#endregion
+
+		#endregion
+
+		#region USA Language Dialogs
+
+		// Lines are in story order. Scene and position come from SceenKey and UN_KEY at the same
+		// index, so inserting a line shifts every later entry in all three tables.
+		USA_Dialogs [0] = "It looks like Mrs. Clark was murdered at point blank range.	  ";
+		USA_Dialogs [1] = "Everything here seems to be out of order. I think the murderer did that.      ";
+		USA_Dialogs [2] = "Let me have a look around the library. 	  ";
+		USA_Dialogs [3] = "I found a gem on the floor. 	  ";
+		USA_Dialogs [4] = "Mrs. Clark was not wearing any rings or bracelet and she lived alone.  	  ";
+		USA_Dialogs [5] = "Let me go check her room and see if something is missing there.      ";
+		USA_Dialogs [6] = "Mrs. Clark and Mr. Clark have not been living together since she came to know about his fling. 	  ";
+
+
+		USA_Dialogs [7] = "The room is in a bad shape just like the library.     ";
+		USA_Dialogs [8] = "Let's keep on looking around.     ";
+		USA_Dialogs [9] = "Hmm!! The safe in Mrs. Clark's room has been broken.	  ";
+		USA_Dialogs [10] = "All the money has been taken away.	  ";
+		USA_Dialogs [11] = "Could it be an ordinary robbery case?    	";
+		USA_Dialogs [12] = "Let's go take a look around her office.   	";
+
+
+		USA_Dialogs [13] = "Hello Mrs. Dan. I am Lieutenant Ray Bennet.    	";
+		USA_Dialogs [14] = "Hello detective. How may I help you?   	";
+		USA_Dialogs [15] = "Did Mrs. Clark have any enemies?   	";
+		USA_Dialogs [16] = "No, she did not. She was a kind lady.   	  ";
+		USA_Dialogs [17] = "What do you think about Mr. and Mrs. Clark's relationship?   	";
+		USA_Dialogs [18] = "They were having haughty arguments over something over the past couple of days.   	";
+		USA_Dialogs [19] = "Do you know the reason?   	";
+		USA_Dialogs [20] = "No, detective. I tried but did not understand.        ";
+		USA_Dialogs [21] = "Thank you, Mrs. Dan.   	";
+		USA_Dialogs [22] = "I found the documents of Mrs. Clark's and Mr. Clark's company.   	";
+		USA_Dialogs [23] = "According to the figures, both Mrs. Clark and Mr. Clark have equal shares in the company.   	";
+		USA_Dialogs [24] = "I'll go have a look at her office now.   	";
+
+		USA_Dialogs [25] = "The office is pretty tidy.   	";
+		USA_Dialogs [26] = "Mrs. Clark's laptop!! Let's see if I can find something.   	";
+		USA_Dialogs [27] = "From the email that I found in Mrs. Clark's laptop, it looks like Mr. Clark and Mrs. Clark had arguments over the company's selling.   	";
+		USA_Dialogs [28] = "It is time to have a talk with Mr. Clark.        ";
+		USA_Dialogs [29] = "Hello Mr. Clark. I am Lieutenant Ray Bennet.	    ";
+		USA_Dialogs [30] = "Hello detective. How are you?       ";
+		USA_Dialogs [31] = "I am good, thank you.  When was the last time you met Mrs. Clark?      ";
+		USA_Dialogs [32] = "More than a month ago, detective. You don't think I killed her, do you?       ";
+		USA_Dialogs [33] = "Everyone is a suspect before the murderer is caught. Where were you last night?	    ";
+		USA_Dialogs [34] = "I was in my office, working. My car broke down a week ago; my girlfriend dropped me and picked me up.	   ";
+		USA_Dialogs [35] = "Thank you, Mr. Clark.     	";
+		USA_Dialogs [36] = "Now that Mrs. Clark is no more, Mr. Clark owns the whole company.       ";
+		USA_Dialogs [37] = "According to the memo on his desk, he is selling it.   	";
+		USA_Dialogs [38] = "Interesting! Let's go and take a look at the car garage.   	";
+		USA_Dialogs [39] = "According to Mr. Clark, he left his car here a week back.   	";
+		USA_Dialogs [40] = "The garage masters keep a register to note the readings of the cars when they come here.   	";
+		USA_Dialogs [41] = "I'll ask him to hand me over the register.   	";
+		USA_Dialogs [42] = "I think Mr. Clark is the murderer after all!   	";
+		USA_Dialogs [43] = "The reading on the register and of Mr. Clark's car does not match; there is a difference of 9 miles.   	";
+		USA_Dialogs [44] = "What a strange co-incidence!!  The difference is exactly the distance from the car garage to Mrs. Clark's home.   	";
+		USA_Dialogs [45] = "I have to talk with Mr. Clark again.   	";
+		USA_Dialogs [46] = "Hello Mr. Clark. I see that you are jogging.   	";
+		USA_Dialogs [47] = "Yes, detective. I like jogging.   	";
+		USA_Dialogs [48] = "The reading on your car shows that it has been used after you left it at the garage.   	";
+		USA_Dialogs [49] = "Workers from the garage might have used it, detective.   	";
+		USA_Dialogs [50] = "It takes exactly 9 miles to travel from car garage to Mrs. Clark's home.   	";
+		USA_Dialogs [51] = "Oh..I don't know, detective.   	";
+		USA_Dialogs [52] = "Can I take a look around?   	";
+		USA_Dialogs [53] = "Sure, detective.   	";
+		USA_Dialogs [54] = "Do you always wear this ring Mr. Clark?   	";
+		USA_Dialogs [55] = "Yes, detective, always.   	";
+		USA_Dialogs [56] = "One of the gems is missing from it.   	";
+		USA_Dialogs [57] = "It might have fallen off somewhere. It is a very old ring.   	";
+		USA_Dialogs [58] = "Let's have tea in my living room.   	";
+		USA_Dialogs [59] = "Sure, Mr. Clark.   	";
+		USA_Dialogs [60] = "You have a huge collection of guns.   	";
+		USA_Dialogs [61] = "Yes, detective. I have been collecting them for years.   	";
+		USA_Dialogs [62] = "Are they empty?   	";
+		USA_Dialogs [63] = "Of course, they are.   	";
+		USA_Dialogs [64] = "This is surely an impressive hobby. Let me have a closer look at them.   	";
+		USA_Dialogs [65] = "I need to take this pistol with me, Mr. Clark.   	";
+		USA_Dialogs [66] = "Wh..why?   	";
+		USA_Dialogs [67] = "Just to examine it.   	";
+		USA_Dialogs [68] = "I shall be going now.   	";
+		USA_Dialogs [69] = "Mr. Clark you are under arrest for the murder of your wife.   	";
+		USA_Dialogs [70] = "Why would I kill her?   	";
+		USA_Dialogs [71] = "You killed her because she was not ready to sell the company.   	";
+		USA_Dialogs [72] = "The only way you could have sold the company was by killing her.   	";
+		USA_Dialogs [73] = "I tried to make her understand, you must know this detective.   	";
+		USA_Dialogs [74] = "The specifications of the bullet that we found in her body matches with your pistol too, this proves you killed her.   	";
+		USA_Dialogs [75] = "She should have listened to me.   	";
+		USA_Dialogs [76] = "Officers, please take Mr. Clark.   	";
+		USA_Dialogs [77] = "Congratulations you have solved the mystery case of Mrs. Clark's murder. There are many more waiting for Ray Bennet.   	";
+
+		#endregion
+
+
+		#region Assign Language As Per Country
+
+		// A stored GLC of 0, including an unset GLC, always selects language 1. So does a
+		// SelectedLanuuage of 0. Only when both are nonzero is the saved choice kept. Values 1, 2
+		// and 3 are the cases handled in Update.
+		if (PlayerPrefs.GetInt ("GLC") == 0) {
+			AppCount.LanguageSelected = 1;
+			PlayerPrefs.SetInt ("SelectedLanuuage", 1);
+		} else if (PlayerPrefs.GetInt ("SelectedLanuuage") == 0) {
+			AppCount.LanguageSelected = 1;
+			PlayerPrefs.SetInt ("SelectedLanuuage", 1);
+		} else {
+			AppCount.LanguageSelected = PlayerPrefs.GetInt ("SelectedLanuuage");
+		}
+
+		// Raising the flag makes the next Update write the chosen texts to PlayerPrefs. Without it
+		// nothing is published until another script sets it.
+		AppCount.LanguageChanged = true;
+
+		#endregion
+
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+
+		// Does the work once per change rather than every frame. The flag is cleared only after
+		// all keys are written.
+		if (AppCount.LanguageChanged) {
+			switch (AppCount.LanguageSelected) {
+			case 1:
+
+				// Writes the common labels under "LANG" keys. UpdateLanguageComplete[a] marks that
+				// slot as written.
+				for (int a = 0; a<UN_KEY_COMMONLANG.Length; a++) {
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG [a].ToString (), USA [a]);
+					UpdateLanguageComplete [a] = true;
+
+				}
+				// The dialogue key is the scene id, then "DialogGet", then the line position. For
+				// b = 14 that is "3DialogGet1", and its speaker goes under "3CharGet1".
+				for(int b = 0;b<UN_KEY.Length;b++){
+					PlayerPrefs.SetString (SceenKey[b]+"DialogGet"+UN_KEY[b], USA_Dialogs [b]);
+					PlayerPrefs.SetInt (SceenKey[b]+"CharGet"+UN_KEY[b], Character [b]);
+					// Logs every key and speaker id, which means 156 log lines per language
+					// change.
+					print("Key = "+SceenKey[b]+"DialogGet"+UN_KEY[b]);
+					print("Char = "+SceenKey[b]+"CharGet"+UN_KEY[b]+ " <> Rate = "+ Character [b]);
+				}
+				break;
+			// Spanish and Portuguese write their dialogue under "Dialog" plus the UN_KEY value,
+			// with no scene id. Their keys therefore differ from the English "DialogGet" keys.
+			case 2:
+				
+				for (int a = 0; a<UN_KEY_COMMONLANG.Length; a++) {
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG [a].ToString (), Spanish [a]);
+					UpdateLanguageComplete [a] = true;
+
+				}
+				for(int b = 0;b<UN_KEY.Length;b++){
+					// CH_TEM is never assigned in Start, so after allocation each entry holds 0.
+					// That 0 is what gets stored as text.
+					PlayerPrefs.SetString ("Dialogterm"+UN_KEY [b], CH_TEM [b].ToString ());
+					PlayerPrefs.SetString ("Dialog"+UN_KEY [b], Spanish_Dialogs [b]);
+				}
+				break;
+			case 3:
+
+				for (int a = 0; a<UN_KEY_COMMONLANG.Length; a++) {
+					PlayerPrefs.SetString ("LANG"+UN_KEY_COMMONLANG [a].ToString (), Portuguese [a]);
+					UpdateLanguageComplete [a] = true;
+
+				}
+				for(int b = 0;b<UN_KEY.Length;b++){
+					PlayerPrefs.SetString ("Dialogterm"+UN_KEY [b], CH_TEM [b].ToString ());
+					PlayerPrefs.SetString ("Dialog"+UN_KEY [b], Portuguese_Dialogs [b]);
+				}
+
+				break;
+			}
+
+			// Saves the choice so the next launch's Start can restore it. A LanguageSelected value
+			// other than 1, 2 or 3 skips every case but is still saved here.
+			PlayerPrefs.SetInt("SelectedLanuuage",AppCount.LanguageSelected);
+
+			// Cleared after saving so later frames skip this block until the language is changed
+			// again.
+			AppCount.LanguageChanged = false;
+		}
+	}
+}
