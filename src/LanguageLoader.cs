@@ -8,8 +8,8 @@ public class LanguageLoader : MonoBehaviour {
 
 	/// <summary>
 	/// Set in the Inspector. It must be at least 78, because Start writes indices 0 to 77 into
-	/// every array. The loops in Update run over the full length, so any extra slots are copied
-	/// too.
+	/// every dialogue array. The dialogue loops in Update run over the full length, so any extra
+	/// slots are copied too.
 	/// </summary>
 	public int IndexSize;
 
@@ -46,8 +46,8 @@ public class LanguageLoader : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		// All arrays are sized from IndexSize before any element is set. With a smaller IndexSize
-		// the assignments below throw IndexOutOfRangeException.
+		// All arrays but the label keys are sized from IndexSize before any element is set. With a
+		// smaller IndexSize the assignments below throw IndexOutOfRangeException.
 		UpdateLanguageComplete = new bool[IndexSize];
 
 		USA = new string[IndexSize];
@@ -66,7 +66,8 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish_Dialogs = new string[IndexSize];
 		Portuguese_Dialogs = new string[IndexSize];
 
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		// One key for each of the 58 labels, so Update publishes only the labels.
+		UN_KEY_COMMONLANG = new int[58];
 
 
 		//Common Language
@@ -131,7 +132,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG [54] = 54;
 		UN_KEY_COMMONLANG [55] = 55;
 		UN_KEY_COMMONLANG [56] = 56;
-		UN_KEY_COMMONLANG [56] = 57;
+		UN_KEY_COMMONLANG [57] = 57;
 
 
 		#region USA (ENGLISH) Text
@@ -190,12 +191,12 @@ public class LanguageLoader : MonoBehaviour {
 		USA[49]="Best Score";
 		USA[50]="Next";
 		USA[51]="Collect all 8 Diary Pages in different scenes to unlock the next episode";
-		USA[52]="Mystery Asylum â€“ Chapter 5: Mystery Town coming soon	";
+		USA[52]="Mystery Asylum – Chapter 5: Mystery Town coming soon	";
 		USA[53]="Are You Sure You Want To Exit";
 		USA[54]="Play";
 		USA[55]="Congratulations";
 		USA[56]="Times Up";
-		USA[56]="Previous Episode";
+		USA[57]="Previous Episode";
 
 		#endregion
 
@@ -206,7 +207,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[1]="Salir";
 		Spanish[2]="Feedback";
 		Spanish[3]="Opciones";
-		Spanish[4]="PrÃ³ximo Episodio";
+		Spanish[4]="Próximo Episodio";
 		Spanish[5]="Idioma";
 		Spanish[6]="Cancelar";
 		Spanish[7]="Guardar";
@@ -214,25 +215,25 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[9]="Sonido";
 		Spanish[10]="Video";
 		Spanish[11]="Sensibilidad";
-		Spanish[12]="Volumen MÃºsica";
+		Spanish[12]="Volumen Música";
 		Spanish[13]="Volumen SFX";
 		Spanish[14]="Volumen Voces";
 		Spanish[15]="Correr en el Fondo";
 		Spanish[16]="Ajustar Sensiblidad del Zoom";
-		Spanish[17]="Control AnÃ¡logo";
+		Spanish[17]="Control Análogo";
 		Spanish[18]="Luz";
 		Spanish[19]="Brillo";
 		Spanish[20]="Contraste";
 		Spanish[21]="Seleccionar Idioma";
 		Spanish[22]="Volver";
-		Spanish[23]="PrÃ³ximo Episodio";
+		Spanish[23]="Próximo Episodio";
 		Spanish[24]="Saltar";
 		Spanish[25]="Casual";
 		Spanish[26]="Medio";
 		Spanish[27]="Desafiante";
 		Spanish[28]="Mejor Tiempo";
 		Spanish[29]="Mejor Puntaje";
-		Spanish[30]="pÃ¡ginas Recogido";
+		Spanish[30]="páginas Recogido";
 		Spanish[31]="Si";
 		Spanish[32]="No";
 		Spanish[33]="Min";
@@ -241,25 +242,25 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[36]="Tiempo";
 		Spanish[37]="Indicio";
 		Spanish[38]="Objetos Restantes";
-		Spanish[39]="pÃ¡ginas";
+		Spanish[39]="páginas";
 		Spanish[40]="Pausa";
 		Spanish[41]="Volver a Intentar";
 		Spanish[42]="Menu Principal";
 		Spanish[43]="Reanudar";
 		Spanish[44]="P'roximo Nivel";
-		Spanish[45]="pÃ¡ginas Recogido";
+		Spanish[45]="páginas Recogido";
 		Spanish[46]="Tiempo Total";
 		Spanish[47]="Puntaje Total";
 		Spanish[48]="Mejor Tiempo";
 		Spanish[49]="Mejor Puntaje";
 		Spanish[50]="P'roximo";
-		Spanish[51]="Recoger los  carta escondidas  en las diferentes escenas para desbloquear el prÃ³ximo episÃ³dio";
-		Spanish[52]="Aventuras asilo â€“ CapÃ­tulo 5: PrÃ³ximamente cidade Misteriosas";
+		Spanish[51]="Recoger los  carta escondidas  en las diferentes escenas para desbloquear el próximo episódio";
+		Spanish[52]="Aventuras asilo – Capítulo 5: Próximamente cidade Misteriosas";
 		Spanish[53]="Salida";
 		Spanish[54]="Jugar";
 		Spanish[55]="Enhorabuena";
-		Spanish[56]="Se acabÃ³ el tiempo";
-		Spanish[56]="Anterior Episodio";
+		Spanish[56]="Se acabó el tiempo";
+		Spanish[57]="Anterior Episodio";
 		#endregion
 
 		#region Portuguese
@@ -268,61 +269,61 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[0]="Jogar";
 		Portuguese[1]="Abandonar";
 		Portuguese[2]="Comentarios";
-		Portuguese[3]="OpÃ§Ãµes";
-		Portuguese[4]="PrÃ³ximo EpisÃ³dio";
-		Portuguese[5]="LÃ­nguas";
+		Portuguese[3]="Opções";
+		Portuguese[4]="Próximo Episódio";
+		Portuguese[5]="Línguas";
 		Portuguese[6]="Cancelar";
 		Portuguese[7]="Guardar";
 		Portuguese[8]="Reinicializar";
 		Portuguese[9]="Som";
 		Portuguese[10]="Video";
 		Portuguese[11]="Sensibilidade";
-		Portuguese[12]="Volumen MÃºsica";
+		Portuguese[12]="Volumen Música";
 		Portuguese[13]="Volumen SFX";
 		Portuguese[14]="Volumen Voces";
 		Portuguese[15]="Executar em Segundo Plano";
 		Portuguese[16]="Ajustar Sensiblidad del Zoom";
-		Portuguese[17]="Control AnÃ¡logo";
-		Portuguese[18]="ExposiÃ§Ã£o";
+		Portuguese[17]="Control Análogo";
+		Portuguese[18]="Exposição";
 		Portuguese[19]="Brilho";
 		Portuguese[20]="Contraste";
 		Portuguese[21]="Escolha o Idioma";
 		Portuguese[22]="Voltar";
-		Portuguese[23]="PrÃ³ximo EpisÃ³dio";
+		Portuguese[23]="Próximo Episódio";
 		Portuguese[24]="Saltar";
 		Portuguese[25]="Casual";
 		Portuguese[26]="Medio";
 		Portuguese[27]="Desafiante";
 		Portuguese[28]="Melhor Tempo";
-		Portuguese[29]="Melhor PontuaÃ§Ã£o";
-		Portuguese[30]="pÃ¡ginas Colectado";
+		Portuguese[29]="Melhor Pontuação";
+		Portuguese[30]="páginas Colectado";
 		Portuguese[31]="Sim";
-		Portuguese[32]="Ã‘ao";
+		Portuguese[32]="Ñao";
 		Portuguese[33]="Min";
 		Portuguese[34]="Sec";
-		Portuguese[35]="PontuaÃ§Ã£o";
+		Portuguese[35]="Pontuação";
 		Portuguese[36]="Tempo";
-		Portuguese[37]="SugestÃ£o";
+		Portuguese[37]="Sugestão";
 		Portuguese[38]="Restantes";
-		Portuguese[39]="pÃ¡ginas";
+		Portuguese[39]="páginas";
 		Portuguese[40]="Pausa";
 		Portuguese[41]="Tentar Novamente";
 		Portuguese[42]="Menu Principal";
 		Portuguese[43]="Reanudar";
-		Portuguese[44]="PrÃ³ximo NÃ­vel";
-		Portuguese[45]="pÃ¡ginas Recolectado";
+		Portuguese[44]="Próximo Nível";
+		Portuguese[45]="páginas Recolectado";
 		Portuguese[46]="Tempo Total";
-		Portuguese[47]="PontuaÃ§Ã£o Total";
+		Portuguese[47]="Pontuação Total";
 		Portuguese[48]="Melhor Tiempo";
-		Portuguese[49]="Melhor PontuaÃ§Ã£o";
-		Portuguese[50]="PrÃ³ximo";
-		Portuguese[51]="Colete todos os 8 carta escondidas em cenas diferentes para desbloquear o prÃ³ximo episÃ³dio";
-		Portuguese[52]="Aventuras asilo â€“ CapÃ­tulo 5: PrÃ³ximamente cidade Misteriosas";
-		Portuguese[53]="SaÃ­da";
+		Portuguese[49]="Melhor Pontuação";
+		Portuguese[50]="Próximo";
+		Portuguese[51]="Colete todos os 8 carta escondidas em cenas diferentes para desbloquear o próximo episódio";
+		Portuguese[52]="Aventuras asilo – Capítulo 5: Próximamente cidade Misteriosas";
+		Portuguese[53]="Saída";
 		Portuguese[54]="Jogar";
-		Portuguese[55]="ParabÃ©ns";
+		Portuguese[55]="Parabéns";
 		Portuguese[56]="Tiempo Esgotado";
-		Portuguese[56]="Anterior EpisÃ³dio";
+		Portuguese[57]="Anterior Episódio";
 
 		#endregion
 

@@ -79,4 +79,16 @@ public class LanguageLoaderTests {
 		Assert.Equal (3, PlayerPrefs.GetInt ("SelectedLanuuage"));
 		Assert.False (AppCount.LanguageChanged);
 	}
+
+	[Theory]
+	[InlineData (1, "Play", "Times Up", "Previous Episode", "Next Episode")]
+	[InlineData (2, "Jugar", "Se acabó el tiempo", "Anterior Episodio", "Próximo Episodio")]
+	[InlineData (3, "Jogar", "Tiempo Esgotado", "Anterior Episódio", "Próximo Episódio")]
+	public void UpdatePublishesEveryLabelOfTheLanguageUnderItsKey (int language, string play, string timesUp, string previous, string next) {
+		Launch (1, language);
+		Call ("Update");
+		Assert.Equal (new[] { play, timesUp, previous, next }, new[] { "LANG0", "LANG56", "LANG57", "LANG4" }.Select (PlayerPrefs.GetString));
+		// No label keeps the text of a wrong encoding.
+		Assert.All (LanguageLoader.UN_KEY_COMMONLANG, key => Assert.DoesNotMatch ("Ã|â€", PlayerPrefs.GetString ("LANG" + key)));
+	}
 }
