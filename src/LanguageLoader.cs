@@ -753,6 +753,174 @@ public class LanguageLoader : MonoBehaviour {
 
 		#endregion
 
+		#region Spanish Language Dialogs
+
+		// The lines of USA_Dialogs, index by index.
+		Spanish_Dialogs [0] = "Parece que la Sra. Clark fue asesinada a quemarropa.";
+		Spanish_Dialogs [1] = "Todo aquí parece estar fuera de lugar. Creo que el asesino lo hizo.";
+		Spanish_Dialogs [2] = "Déjame echar un vistazo por la biblioteca.";
+		Spanish_Dialogs [3] = "Encontré una gema en el suelo.";
+		Spanish_Dialogs [4] = "La Sra. Clark no llevaba anillos ni pulsera y vivía sola.";
+		Spanish_Dialogs [5] = "Voy a revisar su habitación y ver si falta algo allí.";
+		Spanish_Dialogs [6] = "La Sra. Clark y el Sr. Clark no vivían juntos desde que ella se enteró de su aventura.";
+		Spanish_Dialogs [7] = "La habitación está en mal estado, igual que la biblioteca.";
+		Spanish_Dialogs [8] = "Sigamos buscando.";
+		Spanish_Dialogs [9] = "¡¡Hmm!! La caja fuerte de la habitación de la Sra. Clark ha sido forzada.";
+		Spanish_Dialogs [10] = "Se llevaron todo el dinero.";
+		Spanish_Dialogs [11] = "¿Podría ser un simple caso de robo?";
+		Spanish_Dialogs [12] = "Vamos a echar un vistazo a su oficina.";
+		Spanish_Dialogs [13] = "Hola, Sra. Dan. Soy el teniente Ray Bennet.";
+		Spanish_Dialogs [14] = "Hola, detective. ¿En qué puedo ayudarle?";
+		Spanish_Dialogs [15] = "¿Tenía enemigos la Sra. Clark?";
+		Spanish_Dialogs [16] = "No, no los tenía. Era una señora amable.";
+		Spanish_Dialogs [17] = "¿Qué piensa de la relación entre el Sr. y la Sra. Clark?";
+		Spanish_Dialogs [18] = "Estuvieron discutiendo acaloradamente por algo durante los últimos días.";
+		Spanish_Dialogs [19] = "¿Sabe usted el motivo?";
+		Spanish_Dialogs [20] = "No, detective. Lo intenté, pero no lo entendí.";
+		Spanish_Dialogs [21] = "Gracias, Sra. Dan.";
+		Spanish_Dialogs [22] = "Encontré los documentos de la empresa de la Sra. Clark y el Sr. Clark.";
+		Spanish_Dialogs [23] = "Según las cifras, la Sra. Clark y el Sr. Clark tienen partes iguales de la empresa.";
+		Spanish_Dialogs [24] = "Ahora iré a echar un vistazo a su oficina.";
+		Spanish_Dialogs [25] = "La oficina está bastante ordenada.";
+		Spanish_Dialogs [26] = "¡¡La computadora portátil de la Sra. Clark!! Veamos si encuentro algo.";
+		Spanish_Dialogs [27] = "Por el correo que encontré en la computadora portátil de la Sra. Clark, parece que el Sr. Clark y la Sra. Clark discutieron por la venta de la empresa.";
+		Spanish_Dialogs [28] = "Es hora de hablar con el Sr. Clark.";
+		Spanish_Dialogs [29] = "Hola, Sr. Clark. Soy el teniente Ray Bennet.";
+		Spanish_Dialogs [30] = "Hola, detective. ¿Cómo está?";
+		Spanish_Dialogs [31] = "Bien, gracias. ¿Cuándo fue la última vez que vio a la Sra. Clark?";
+		Spanish_Dialogs [32] = "Hace más de un mes, detective. No pensará que yo la maté, ¿verdad?";
+		Spanish_Dialogs [33] = "Todos son sospechosos hasta que se atrapa al asesino. ¿Dónde estuvo anoche?";
+		Spanish_Dialogs [34] = "Estaba en mi oficina, trabajando. Mi coche se averió hace una semana; mi novia me llevó y me recogió.";
+		Spanish_Dialogs [35] = "Gracias, Sr. Clark.";
+		Spanish_Dialogs [36] = "Ahora que la Sra. Clark ya no está, el Sr. Clark es dueño de toda la empresa.";
+		Spanish_Dialogs [37] = "Según la nota de su escritorio, la está vendiendo.";
+		Spanish_Dialogs [38] = "¡Interesante! Vamos a echar un vistazo al taller de coches.";
+		Spanish_Dialogs [39] = "Según el Sr. Clark, dejó su coche aquí hace una semana.";
+		Spanish_Dialogs [40] = "Los mecánicos del taller llevan un registro para anotar la lectura del odómetro de los coches cuando llegan.";
+		Spanish_Dialogs [41] = "Le pediré que me entregue el registro.";
+		Spanish_Dialogs [42] = "¡Creo que el Sr. Clark es el asesino, después de todo!";
+		Spanish_Dialogs [43] = "La lectura del registro y la del coche del Sr. Clark no coinciden; hay una diferencia de 9 millas.";
+		Spanish_Dialogs [44] = "¡¡Qué extraña coincidencia!! La diferencia es exactamente la distancia del taller a la casa de la Sra. Clark.";
+		Spanish_Dialogs [45] = "Tengo que hablar de nuevo con el Sr. Clark.";
+		Spanish_Dialogs [46] = "Hola, Sr. Clark. Veo que está trotando.";
+		Spanish_Dialogs [47] = "Sí, detective. Me gusta trotar.";
+		Spanish_Dialogs [48] = "La lectura de su coche muestra que se usó después de que lo dejara en el taller.";
+		Spanish_Dialogs [49] = "Quizás lo usaron los trabajadores del taller, detective.";
+		Spanish_Dialogs [50] = "Del taller a la casa de la Sra. Clark hay exactamente 9 millas.";
+		Spanish_Dialogs [51] = "Oh... No lo sé, detective.";
+		Spanish_Dialogs [52] = "¿Puedo echar un vistazo?";
+		Spanish_Dialogs [53] = "Claro, detective.";
+		Spanish_Dialogs [54] = "¿Siempre lleva este anillo, Sr. Clark?";
+		Spanish_Dialogs [55] = "Sí, detective, siempre.";
+		Spanish_Dialogs [56] = "Le falta una de las gemas.";
+		Spanish_Dialogs [57] = "Se habrá caído en alguna parte. Es un anillo muy viejo.";
+		Spanish_Dialogs [58] = "Tomemos un té en mi sala.";
+		Spanish_Dialogs [59] = "Claro, Sr. Clark.";
+		Spanish_Dialogs [60] = "Tiene una enorme colección de armas.";
+		Spanish_Dialogs [61] = "Sí, detective. Las colecciono desde hace años.";
+		Spanish_Dialogs [62] = "¿Están descargadas?";
+		Spanish_Dialogs [63] = "Por supuesto que sí.";
+		Spanish_Dialogs [64] = "Sin duda es un pasatiempo impresionante. Déjeme verlas más de cerca.";
+		Spanish_Dialogs [65] = "Necesito llevarme esta pistola, Sr. Clark.";
+		Spanish_Dialogs [66] = "¿Po... por qué?";
+		Spanish_Dialogs [67] = "Solo para examinarla.";
+		Spanish_Dialogs [68] = "Ya me voy.";
+		Spanish_Dialogs [69] = "Sr. Clark, queda arrestado por el asesinato de su esposa.";
+		Spanish_Dialogs [70] = "¿Por qué iba yo a matarla?";
+		Spanish_Dialogs [71] = "La mató porque ella no estaba dispuesta a vender la empresa.";
+		Spanish_Dialogs [72] = "La única forma de vender la empresa era matándola.";
+		Spanish_Dialogs [73] = "Intenté hacerla entender, debe saberlo, detective.";
+		Spanish_Dialogs [74] = "Las características de la bala que encontramos en su cuerpo también coinciden con su pistola; eso prueba que usted la mató.";
+		Spanish_Dialogs [75] = "Debió haberme escuchado.";
+		Spanish_Dialogs [76] = "Oficiales, por favor, llévense al Sr. Clark.";
+		Spanish_Dialogs [77] = "Felicidades, has resuelto el misterioso caso del asesinato de la Sra. Clark. Muchos más esperan a Ray Bennet.";
+
+		#endregion
+
+		#region Portuguese Language Dialogs
+
+		// The lines of USA_Dialogs, index by index.
+		Portuguese_Dialogs [0] = "Parece que a Sra. Clark foi assassinada à queima-roupa.";
+		Portuguese_Dialogs [1] = "Tudo aqui parece estar fora do lugar. Acho que o assassino fez isso.";
+		Portuguese_Dialogs [2] = "Deixe-me dar uma olhada pela biblioteca.";
+		Portuguese_Dialogs [3] = "Encontrei uma pedra preciosa no chão.";
+		Portuguese_Dialogs [4] = "A Sra. Clark não usava anéis nem pulseira e morava sozinha.";
+		Portuguese_Dialogs [5] = "Vou verificar o quarto dela e ver se está faltando alguma coisa lá.";
+		Portuguese_Dialogs [6] = "A Sra. Clark e o Sr. Clark não moravam juntos desde que ela soube do caso dele.";
+		Portuguese_Dialogs [7] = "O quarto está em mau estado, assim como a biblioteca.";
+		Portuguese_Dialogs [8] = "Vamos continuar procurando.";
+		Portuguese_Dialogs [9] = "Hmm!! O cofre do quarto da Sra. Clark foi arrombado.";
+		Portuguese_Dialogs [10] = "Levaram todo o dinheiro.";
+		Portuguese_Dialogs [11] = "Será um simples caso de roubo?";
+		Portuguese_Dialogs [12] = "Vamos dar uma olhada no escritório dela.";
+		Portuguese_Dialogs [13] = "Olá, Sra. Dan. Sou o tenente Ray Bennet.";
+		Portuguese_Dialogs [14] = "Olá, detetive. Como posso ajudá-lo?";
+		Portuguese_Dialogs [15] = "A Sra. Clark tinha inimigos?";
+		Portuguese_Dialogs [16] = "Não, não tinha. Ela era uma senhora gentil.";
+		Portuguese_Dialogs [17] = "O que a senhora acha do relacionamento do Sr. e da Sra. Clark?";
+		Portuguese_Dialogs [18] = "Eles estavam discutindo acaloradamente por alguma coisa nos últimos dias.";
+		Portuguese_Dialogs [19] = "A senhora sabe o motivo?";
+		Portuguese_Dialogs [20] = "Não, detetive. Eu tentei, mas não entendi.";
+		Portuguese_Dialogs [21] = "Obrigado, Sra. Dan.";
+		Portuguese_Dialogs [22] = "Encontrei os documentos da empresa da Sra. Clark e do Sr. Clark.";
+		Portuguese_Dialogs [23] = "De acordo com os números, a Sra. Clark e o Sr. Clark têm partes iguais da empresa.";
+		Portuguese_Dialogs [24] = "Agora vou dar uma olhada no escritório dela.";
+		Portuguese_Dialogs [25] = "O escritório está bem arrumado.";
+		Portuguese_Dialogs [26] = "O notebook da Sra. Clark!! Vamos ver se encontro alguma coisa.";
+		Portuguese_Dialogs [27] = "Pelo e-mail que encontrei no notebook da Sra. Clark, parece que o Sr. Clark e a Sra. Clark discutiam sobre a venda da empresa.";
+		Portuguese_Dialogs [28] = "É hora de conversar com o Sr. Clark.";
+		Portuguese_Dialogs [29] = "Olá, Sr. Clark. Sou o tenente Ray Bennet.";
+		Portuguese_Dialogs [30] = "Olá, detetive. Como vai?";
+		Portuguese_Dialogs [31] = "Bem, obrigado. Quando foi a última vez que o senhor viu a Sra. Clark?";
+		Portuguese_Dialogs [32] = "Há mais de um mês, detetive. O senhor não acha que eu a matei, acha?";
+		Portuguese_Dialogs [33] = "Todos são suspeitos até que o assassino seja pego. Onde o senhor estava ontem à noite?";
+		Portuguese_Dialogs [34] = "Estava no meu escritório, trabalhando. Meu carro quebrou há uma semana; minha namorada me levou e me buscou.";
+		Portuguese_Dialogs [35] = "Obrigado, Sr. Clark.";
+		Portuguese_Dialogs [36] = "Agora que a Sra. Clark se foi, o Sr. Clark é dono de toda a empresa.";
+		Portuguese_Dialogs [37] = "De acordo com o memorando na mesa dele, ele está vendendo a empresa.";
+		Portuguese_Dialogs [38] = "Interessante! Vamos dar uma olhada na oficina de carros.";
+		Portuguese_Dialogs [39] = "Segundo o Sr. Clark, ele deixou o carro aqui há uma semana.";
+		Portuguese_Dialogs [40] = "Os mecânicos da oficina mantêm um registro para anotar a leitura do hodômetro dos carros quando chegam.";
+		Portuguese_Dialogs [41] = "Vou pedir que ele me entregue o registro.";
+		Portuguese_Dialogs [42] = "Acho que o Sr. Clark é o assassino, afinal!";
+		Portuguese_Dialogs [43] = "A leitura do registro e a do carro do Sr. Clark não batem; há uma diferença de 9 milhas.";
+		Portuguese_Dialogs [44] = "Que estranha coincidência!! A diferença é exatamente a distância da oficina até a casa da Sra. Clark.";
+		Portuguese_Dialogs [45] = "Preciso falar com o Sr. Clark de novo.";
+		Portuguese_Dialogs [46] = "Olá, Sr. Clark. Vejo que o senhor está correndo.";
+		Portuguese_Dialogs [47] = "Sim, detetive. Gosto de correr.";
+		Portuguese_Dialogs [48] = "A leitura do seu carro mostra que ele foi usado depois que o senhor o deixou na oficina.";
+		Portuguese_Dialogs [49] = "Os funcionários da oficina podem tê-lo usado, detetive.";
+		Portuguese_Dialogs [50] = "Da oficina até a casa da Sra. Clark são exatamente 9 milhas.";
+		Portuguese_Dialogs [51] = "Oh... Não sei, detetive.";
+		Portuguese_Dialogs [52] = "Posso dar uma olhada?";
+		Portuguese_Dialogs [53] = "Claro, detetive.";
+		Portuguese_Dialogs [54] = "O senhor sempre usa este anel, Sr. Clark?";
+		Portuguese_Dialogs [55] = "Sim, detetive, sempre.";
+		Portuguese_Dialogs [56] = "Está faltando uma das pedras preciosas.";
+		Portuguese_Dialogs [57] = "Deve ter caído em algum lugar. É um anel muito antigo.";
+		Portuguese_Dialogs [58] = "Vamos tomar um chá na minha sala de estar.";
+		Portuguese_Dialogs [59] = "Claro, Sr. Clark.";
+		Portuguese_Dialogs [60] = "O senhor tem uma enorme coleção de armas.";
+		Portuguese_Dialogs [61] = "Sim, detetive. Eu as coleciono há anos.";
+		Portuguese_Dialogs [62] = "Estão descarregadas?";
+		Portuguese_Dialogs [63] = "Claro que estão.";
+		Portuguese_Dialogs [64] = "Sem dúvida é um passatempo impressionante. Deixe-me vê-las mais de perto.";
+		Portuguese_Dialogs [65] = "Preciso levar esta pistola comigo, Sr. Clark.";
+		Portuguese_Dialogs [66] = "Po... por quê?";
+		Portuguese_Dialogs [67] = "Só para examiná-la.";
+		Portuguese_Dialogs [68] = "Já estou indo.";
+		Portuguese_Dialogs [69] = "Sr. Clark, o senhor está preso pelo assassinato da sua esposa.";
+		Portuguese_Dialogs [70] = "Por que eu a mataria?";
+		Portuguese_Dialogs [71] = "O senhor a matou porque ela não estava disposta a vender a empresa.";
+		Portuguese_Dialogs [72] = "A única forma de vender a empresa era matando-a.";
+		Portuguese_Dialogs [73] = "Eu tentei fazê-la entender, o senhor precisa saber disso, detetive.";
+		Portuguese_Dialogs [74] = "As características da bala que encontramos no corpo dela também batem com a sua pistola; isso prova que o senhor a matou.";
+		Portuguese_Dialogs [75] = "Ela devia ter me escutado.";
+		Portuguese_Dialogs [76] = "Policiais, por favor, levem o Sr. Clark.";
+		Portuguese_Dialogs [77] = "Parabéns, você resolveu o caso misterioso do assassinato da Sra. Clark. Há muitos outros esperando por Ray Bennet.";
+
+		#endregion
+
 
 		#region Assign Language As Per Country
 
@@ -806,8 +974,6 @@ public class LanguageLoader : MonoBehaviour {
 					print("Char = "+SceenKey[b]+"CharGet"+UN_KEY[b]+ " <> Rate = "+ Character [b]);
 				}
 				break;
-			// Spanish and Portuguese write their dialogue under "Dialog" plus the UN_KEY value,
-			// with no scene id. Their keys therefore differ from the English "DialogGet" keys.
 			case 2:
 				
 				for (int a = 0; a<UN_KEY_COMMONLANG.Length; a++) {
@@ -816,10 +982,8 @@ public class LanguageLoader : MonoBehaviour {
 
 				}
 				for(int b = 0;b<UN_KEY.Length;b++){
-					// CH_TEM is never assigned in Start, so after allocation each entry holds 0.
-					// That 0 is what gets stored as text.
-					PlayerPrefs.SetString ("Dialogterm"+UN_KEY [b], CH_TEM [b].ToString ());
-					PlayerPrefs.SetString ("Dialog"+UN_KEY [b], Spanish_Dialogs [b]);
+					PlayerPrefs.SetString (SceenKey[b]+"DialogGet"+UN_KEY[b], Spanish_Dialogs [b]);
+					PlayerPrefs.SetInt (SceenKey[b]+"CharGet"+UN_KEY[b], Character [b]);
 				}
 				break;
 			case 3:
@@ -830,8 +994,8 @@ public class LanguageLoader : MonoBehaviour {
 
 				}
 				for(int b = 0;b<UN_KEY.Length;b++){
-					PlayerPrefs.SetString ("Dialogterm"+UN_KEY [b], CH_TEM [b].ToString ());
-					PlayerPrefs.SetString ("Dialog"+UN_KEY [b], Portuguese_Dialogs [b]);
+					PlayerPrefs.SetString (SceenKey[b]+"DialogGet"+UN_KEY[b], Portuguese_Dialogs [b]);
+					PlayerPrefs.SetInt (SceenKey[b]+"CharGet"+UN_KEY[b], Character [b]);
 				}
 
 				break;

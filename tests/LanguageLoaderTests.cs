@@ -91,4 +91,18 @@ public class LanguageLoaderTests {
 		// No label keeps the text of a wrong encoding.
 		Assert.All (LanguageLoader.UN_KEY_COMMONLANG, key => Assert.DoesNotMatch ("Ã|â€", PlayerPrefs.GetString ("LANG" + key)));
 	}
+
+	[Theory]
+	[InlineData (2)]
+	[InlineData (3)]
+	public void UpdatePublishesSpanishAndPortugueseLinesAndSpeakersUnderTheSceneKeys (int language) {
+		Launch (1, language);
+		Call ("Update");
+		string[] lines = language == 2 ? LanguageLoader.Spanish_Dialogs : LanguageLoader.Portuguese_Dialogs;
+		for (int b = 0; b < 78; b++) {
+			Assert.Matches (@"^\S.*\S$", lines [b]);
+			Assert.Equal (lines [b], PlayerPrefs.GetString (LanguageLoader.SceenKey [b] + "DialogGet" + LanguageLoader.UN_KEY [b]));
+			Assert.Equal (LanguageLoader.Character [b], PlayerPrefs.GetInt (LanguageLoader.SceenKey [b] + "CharGet" + LanguageLoader.UN_KEY [b]));
+		}
+	}
 }
